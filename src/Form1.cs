@@ -437,13 +437,14 @@ namespace DesktopDashBoard
             // The result is read by position: 0 is the install path, 1 the version string, 2 the
             // bitness.
             string[] excelInfo = excelStarter.ShowEnvironmentInfo(excelStarter, ref excelCompatibilityValue);
-            if (!string.IsNullOrEmpty(excelInfo.ElementAt(1)))
+            // Parsed only when a release was found; none found gives -1 and "not found".
+            if (excelCompatibilityValue != -1 && !string.IsNullOrEmpty(excelInfo.ElementAt(1)))
             {
                 //don't know why version sometimes is not converted to int, so parse it
                 string version_sp_string = excelInfo.ElementAt(1);
                 // Expects text like "16.0.4266.1001": the part before the first dot is the version
                 // (16), and exactly four characters after the second dot are the build (4266). A
-                // string with no dot, fewer than four characters after the second dot, or
+                // string with fewer than four characters after the second dot, or
                 // non-digits there makes Substring or Parse throw.
                 int dot1 = version_sp_string.IndexOf('.');
                 int dot2 = version_sp_string.IndexOf('.', dot1 + 1); //skip '.1' and find '.'
