@@ -8,7 +8,7 @@ MSI_DATABASE ?= $(CURDIR)/stubs/installer.db
 export MSI_DATABASE
 
 all: $(STUBS)
-	xbuild /nologo /v:minimal src/DesktopDashBoard.csproj
+	xbuild /nologo /v:minimal tests/DesktopDashBoard.Tests.csproj
 
 stubs/bin/lib%.so: stubs/%.c
 	mkdir -p stubs/bin
@@ -18,7 +18,10 @@ stubs/bin/EXCEL.EXE: stubs/Excel.cs
 	mkdir -p stubs/bin
 	mcs -nologo -out:$@ $<
 
+test: all
+	xvfb-run -a nunit-console -nologo -noresult tests/bin/Debug/DesktopDashBoard.Tests.dll
+
 run: all
 	mono src/bin/Debug/DesktopDashBoard.exe
 
-.PHONY: all run
+.PHONY: all test run
