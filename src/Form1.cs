@@ -515,14 +515,14 @@ namespace DesktopDashBoard
         {
             string fileVersion = "";
             string installationPath = "";
-            RegistryKey dew = Registry.CurrentUser.OpenSubKey(@"Software\IxlaRex\XCell Compiler");
-            if (dew != null)
+            RegistryKey xcellCompilerKey = Registry.CurrentUser.OpenSubKey(@"Software\IxlaRex\XCell Compiler");
+            if (xcellCompilerKey != null)
             {
                 try
                 {
                     // GetValue returns null when the value is missing, so ToString throws. The
                     // empty catch leaves the path empty, which reads as not installed.
-                    installationPath = dew.GetValue("InstallLocation").ToString();
+                    installationPath = xcellCompilerKey.GetValue("InstallLocation").ToString();
                 }
                 catch { }
                 if (!String.IsNullOrEmpty(installationPath) &&
