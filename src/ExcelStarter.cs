@@ -81,7 +81,6 @@ namespace DesktopDashBoard
         /// </summary>
         public int Initialize()
         {
-            int ret = 0;
             m_winBitness = WindowsBitnessRequest();
             m_e2000.Initialize(ExcelInfo.Excel_2000);
             m_e2002.Initialize(ExcelInfo.Excel_2002);
@@ -105,7 +104,7 @@ namespace DesktopDashBoard
                 m_e2016.Initialize(ExcelInfo.Excel_2016_64);
             }
 
-            return ret;
+            return 0;
         }
 
         /// <summary>
