@@ -50,9 +50,9 @@ namespace DesktopDashBoard
         private const uint EXCEL_2000_MAJOR_VER = 9;
         private const uint EXCEL_2002_MAJOR_VER = 10;
         private const uint EXCEL_2003_MAJOR_VER = 11;
-        private const uint EXCEL_2007_MAJOR_VER = 12;
-        private const uint EXCEL_2010_MAJOR_VER = 14;
-        private const uint EXCEL_2013_MAJOR_VER = 15;
+        internal const uint EXCEL_2007_MAJOR_VER = 12;
+        internal const uint EXCEL_2010_MAJOR_VER = 14;
+        internal const uint EXCEL_2013_MAJOR_VER = 15;
         private const uint EXCEL_2016_MAJOR_VER = 16;
         // ================================================================
         // LOCALS:

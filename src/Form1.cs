@@ -477,7 +477,9 @@ namespace DesktopDashBoard
             {
                 // These older versions count as incompatible below these builds, whatever the
                 // environment check reported.
-                if (version == 12 && sp < 6607 || version == 14 && sp < 7015 || version == 15 && sp < 4569)
+                if (version == ExcelInfo.EXCEL_2007_MAJOR_VER && sp < 6607 ||
+                    version == ExcelInfo.EXCEL_2010_MAJOR_VER && sp < 7015 ||
+                    version == ExcelInfo.EXCEL_2013_MAJOR_VER && sp < 4569)
                 {
                     excelCompatibilityValue = 0;
                 }
