@@ -215,8 +215,7 @@ namespace DesktopDashBoard
 
         /// <summary>
         /// If the file version is already known, this returns its major part. Otherwise it sets
-        /// majorHi from the component code and still returns 0, so a second call returns the mapped
-        /// value.
+        /// majorHi from the component code and returns that mapped value (0 for an unknown code).
         /// </summary>
         public int GetMajorVersion()
         {
@@ -253,10 +252,7 @@ namespace DesktopDashBoard
                     m_version.SetMajorHi(EXCEL_2016_MAJOR_VER);
                 }
             }
-            else
-            {
-                retval = (int)m_version.GetMajorHi();
-            }
+            retval = (int)m_version.GetMajorHi();
 
             return retval;
         }

@@ -61,6 +61,7 @@ namespace DesktopDashBoard
                 // If the key exists but has no "Identifier" value, ToString throws a
                 // NullReferenceException.
                 string processorIdentifier = processorKey.GetValue("Identifier").ToString();
+                processorKey.Close();
 
                 if (processorIdentifier.IndexOf("x86") >= 0)
                 {

@@ -543,6 +543,7 @@ namespace DesktopDashBoard
                         fileVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(fileName).ProductVersion;
                     }
                 }
+                xcellCompilerKey.Close();
             }
 
             // A missing file, or one with no product version, both count as not installed.
